@@ -1,0 +1,177 @@
+-- Tables of the program's database (schema dbo, lower-case column names) and the rows the
+-- screens need from the start. Loaded once into a new database by setup-db.sh.
+CREATE SCHEMA dbo;
+
+CREATE TABLE dbo.cliente (
+    id serial PRIMARY KEY,
+    nombre text
+);
+
+CREATE TABLE dbo.aportes (
+    id serial PRIMARY KEY,
+    cooperativa_empresa text,
+    aporte_cooperativa numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE dbo.usuario (
+    id serial PRIMARY KEY,
+    nombre text,
+    password text,
+    tipo text
+);
+
+CREATE TABLE dbo.numeracion (
+    id serial PRIMARY KEY,
+    descripcion text,
+    prefijo text,
+    numero integer NOT NULL DEFAULT 0,
+    estado text,
+    asignado text
+);
+
+CREATE TABLE dbo.precios_carga (
+    id serial PRIMARY KEY,
+    ley integer NOT NULL,
+    pto numeric NOT NULL DEFAULT 0,
+    tm numeric NOT NULL DEFAULT 0,
+    tipo_mineral text
+);
+
+CREATE TABLE dbo.recepcion (
+    id serial PRIMARY KEY,
+    fecha date,
+    lote text,
+    nombre text,
+    peso numeric NOT NULL DEFAULT 0,
+    num_sacos integer NOT NULL DEFAULT 0,
+    observaciones text,
+    elementos text,
+    quimico text,
+    mina text,
+    cooperativa text,
+    estado_recepcion text,
+    usuario text,
+    fecha_creacion timestamp,
+    fecha_cierre timestamp,
+    estado_cierre text,
+    est_h2o numeric,
+    est_zn numeric,
+    est_ag numeric,
+    est_pb numeric,
+    tercera text,
+    re_muestreo text,
+    codigo_cliente integer,
+    cod_lab text,
+    chofer text,
+    placa text,
+    ticket text,
+    peso_bruto numeric NOT NULL DEFAULT 0,
+    tara numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE dbo.recibo (
+    id serial PRIMARY KEY,
+    fecha timestamp,
+    nombre text,
+    monto numeric,
+    garantia_concepto text,
+    codigo_imp text,
+    dias_transcurridos integer,
+    lote_de_destino text,
+    observaciones text,
+    kardex text,
+    tipo_pago text,
+    cheque text,
+    banco text,
+    estado text,
+    usuario_r text,
+    usuario_m text,
+    usuario_c text,
+    usuario_t text,
+    tipo_movimiento text,
+    cliente_r integer REFERENCES dbo.cliente (id)
+);
+
+CREATE TABLE dbo.liquidacion (
+    liq_nro serial PRIMARY KEY,
+    mineral text,
+    nombre text,
+    lote text,
+    fecha_ent date NOT NULL,
+    fecha_emi date NOT NULL,
+    mina text,
+    cooperativa text,
+    pes_bruto numeric NOT NULL,
+    h2o numeric NOT NULL,
+    pns numeric NOT NULL,
+    ley_zinc numeric NOT NULL,
+    ley_ag numeric NOT NULL,
+    ley_pb numeric NOT NULL,
+    precio_1 numeric NOT NULL,
+    precio_2 numeric,
+    cns numeric NOT NULL,
+    p_cns numeric NOT NULL,
+    fedecomin numeric NOT NULL,
+    p_fedecomin numeric NOT NULL,
+    fencomin numeric NOT NULL,
+    p_fencomin numeric NOT NULL,
+    comibol numeric NOT NULL,
+    p_comibol numeric NOT NULL,
+    rm numeric NOT NULL,
+    p_rm numeric NOT NULL,
+    wilterman numeric NOT NULL,
+    p_wilterman numeric NOT NULL,
+    aporte_coop numeric NOT NULL,
+    p_aporte_coop numeric,
+    t_descuento numeric NOT NULL,
+    anticipo numeric NOT NULL,
+    transporte numeric NOT NULL,
+    saldo numeric NOT NULL,
+    tipo_liq text,
+    nom_usuario text,
+    estado text,
+    usuario_m text,
+    usuario_c text,
+    created_at timestamp,
+    cliente_l integer,
+    ci_nim text,
+    municipio text,
+    cod_municipio text,
+    laboratorio text,
+    num_laboratorio text,
+    cot_zn numeric,
+    cot_ag numeric,
+    cot_pb numeric,
+    precio_3 numeric,
+    valor_ag numeric,
+    valor_zn numeric,
+    valor_pb numeric,
+    precio_usd numeric,
+    precio_bs numeric,
+    importe numeric,
+    rm_ag numeric,
+    rm_zn numeric,
+    rm_pb numeric,
+    t_c1 numeric,
+    t_c2 numeric,
+    fecha_quin date NOT NULL,
+    chofer text,
+    placa text,
+    ticket text,
+    peso_bruto numeric NOT NULL,
+    tara numeric NOT NULL
+);
+
+-- One price row per whole LEY from 0 to 60 for each table, priced later in Precios de minerales.
+INSERT INTO dbo.precios_carga (ley, pto, tm, tipo_mineral)
+SELECT ley, 0, 0, tipo
+FROM generate_series(0, 60) AS ley,
+     unnest(ARRAY['PRECIOS_ZINC_CZP', 'PRECIOS_PLATA_CZP', 'PRECIOS_PLOMO_CZP']) AS tipo
+ORDER BY tipo, ley;
+
+INSERT INTO dbo.numeracion (descripcion, prefijo, numero, estado) VALUES
+    ('LOTE', 'L-', 0, 'ACTIVO'),
+    ('RECIBO', 'R-', 0, 'ACTIVO');
+
+-- The first user; role DEV is the one that sees Administrar usuarios.
+INSERT INTO dbo.usuario (nombre, password, tipo) VALUES ('admin', 'admin', 'DEV');
