@@ -70,6 +70,12 @@ namespace ProyectoMinero.Tests
             return (T)Control<Panel>(principal, "panelContenedor").Controls[0];
         }
 
+        /// <summary>Raises one of a control's events, as a click or a key would.</summary>
+        public static void Evento(Control control, string metodo, EventArgs e)
+        {
+            typeof(Control).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
         /// <summary>Closes a window without raising its FormClosing handlers.</summary>
         public static void Cerrar(Form form)
         {
