@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static ProyectoMinero.Tests.Pantalla;
@@ -10,13 +9,6 @@ namespace ProyectoMinero.Tests
     public class RecepcionTests
     {
         static string Unico(string s) => s + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static void Teclear(TextBox caja, string texto)
-        {
-            caja.Text = texto;
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(caja, new object[] { new KeyEventArgs(Keys.A) });
-        }
 
         static void ElegirProveedor(Form f, string nombre)
         {
@@ -102,7 +94,9 @@ namespace ProyectoMinero.Tests
                 var f = Abrir<frmRecepcionEditar>(principal, "editarToolStripMenuItem");
                 var grid = Control<DataGridView>(f, "gridRecepcion");
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["Mina"].Value == mina);
-                Teclear(Control<TextBox>(f, "txt_buscar"), mina);
+                var buscar = Control<TextBox>(f, "txt_buscar");
+                buscar.Text = mina;
+                Evento(buscar, "OnKeyUp", new KeyEventArgs(Keys.A));
                 Assert.Equal(new[] { "Nuevo", "Viejo" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Nombre"].Value));
                 Assert.Equal("TRANSADO", grid.Rows[1].Cells["Estado_recepcion"].Value);
             }
