@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
 
 namespace ProyectoMinero
 {
     /// <summary>
-    /// Placeholder until this screen is written.
+    /// Printout of a COOPERATIVA settlement.
+    /// imprimir fills datos, and the report shows them when the window loads.
     /// </summary>
     public partial class ReimpCargas : Form
     {
@@ -12,7 +15,13 @@ namespace ProyectoMinero
 
         public ReimpCargas()
         {
-            Text = "Liquidación";
+            InitializeComponent();
+        }
+
+        private void ReimpCargas_Load(object sender, EventArgs e)
+        {
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", datos));
+            reportViewer1.RefreshReport();
         }
     }
 }

@@ -310,7 +310,7 @@ namespace ProyectoMinero
                 HtmlWeb website = new HtmlWeb();
                 // The quotes come from the order of the site's fancybox links. Any change in their
                 // order or wording moves or breaks the values.
-                HtmlAgilityPack.HtmlDocument document = website.Load("https://www.senarecom.gob.bo");
+                HtmlAgilityPack.HtmlDocument document = website.Load(Properties.Settings.Default.urlCotizacion);
                 // SelectNodes returns null when nothing matches, so ToList throws and the catch
                 // sets the quotes to zero.
                 List<HtmlNode> URLrs = document.DocumentNode.SelectNodes("//a[@class='fancybox']").ToList();

@@ -1,7 +1,8 @@
 namespace ProyectoMinero.Properties
 {
     /// <summary>
-    /// User settings of the settlement screen: the print options and the two exchange rates.
+    /// User settings of the settlement screen: the print options and the two exchange rates;
+    /// and, application-scoped so that Save never writes it, the address of the quotes page.
     /// </summary>
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
@@ -106,6 +107,13 @@ namespace ProyectoMinero.Properties
         {
             get { return ((string)(this["tc2"])); }
             set { this["tc2"] = value; }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.senarecom.gob.bo")]
+        public string urlCotizacion
+        {
+            get { return ((string)(this["urlCotizacion"])); }
         }
     }
 }
