@@ -13,11 +13,8 @@ namespace ProyectoMinero.Tests
         {
             string mina = "Mina" + Guid.NewGuid().ToString("N");
             string lote = "L-B" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql(@"INSERT INTO dbo.liquidacion (nombre, lote, mineral, mina, cooperativa, estado, tipo_liq, nom_usuario, saldo,
-                    fecha_ent, fecha_emi, fecha_quin, pes_bruto, h2o, pns, ley_zinc, ley_ag, ley_pb, precio_1, cns, p_cns, fedecomin, p_fedecomin,
-                    fencomin, p_fencomin, comibol, p_comibol, rm, p_rm, wilterman, p_wilterman, aporte_coop, t_descuento, anticipo, transporte, peso_bruto, tara)
-                  VALUES ('Juan Busqueda', @p0, 'ZN-AG', @p1, 'COOP X', 'TRANSADO', 'COOPERATIVA', 'otro', 777.50,
-                    current_date - 40, current_date - 30, current_date - 30, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)", lote, mina);
+            Sql(@"INSERT INTO dbo.liquidacion (nombre, lote, mineral, mina, cooperativa, estado, tipo_liq, nom_usuario, saldo, fecha_ent, fecha_emi, fecha_quin)
+                  VALUES ('Juan Busqueda', @p0, 'ZN-AG', @p1, 'COOP X', 'TRANSADO', 'COOPERATIVA', 'otro', 777.50, current_date - 40, current_date - 30, current_date - 30)", lote, mina);
             var principal = IngresarComo("Transacciones");
             try
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static ProyectoMinero.Tests.Pantalla;
@@ -112,7 +111,7 @@ namespace ProyectoMinero.Tests
         {
             var caja = Control<TextBox>(frm, "txt_buscar");
             caja.Text = texto;
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caja, new object[] { new KeyEventArgs(Keys.Enter) });
+            Evento(caja, "OnKeyUp", new KeyEventArgs(Keys.Enter));
         }
     }
 }
