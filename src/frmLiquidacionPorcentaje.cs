@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -21,21 +22,22 @@ namespace ProyectoMinero
         {
             // Must run first, because the grids are created here.
             InitializeComponent();
-            grid_PRECIOS_ZINC_CZP();
-            grid_PRECIOS_PLATA_CZP();
-            grid_PRECIOS_PLOMO_CZP();
+            // Filled on Load: under Mono a grid rebinds when its handle is created, which would
+            // undo the column settings made here.
+            Load += (s, e) => { grid_PRECIOS_ZINC_CZP(); grid_PRECIOS_PLATA_CZP(); grid_PRECIOS_PLOMO_CZP(); };
         }
 
         private void grid_PRECIOS_ZINC_CZP()
         {
 
            
+            // A BindingList, since Mono makes the columns of a plain List read-only.
             // Columns are generated from the entity's property order. Later code reads by index: 0
             // is the ID, 1 LEY, 2 PTO, 3 TM. Reordering properties breaks both saving and
             // recalculation.
-            gridZN.DataSource = contexto.precios_carga.SqlQuery("SELECT * FROM dbo.precios_carga WHERE TIPO_MINERAL='PRECIOS_ZINC_CZP'").ToList();
-            // Width 0 hides the ID, but the column must stay because saving reads it.
-            gridZN.Columns[0].Width = 0;
+            gridZN.DataSource = new BindingList<precios_carga>(contexto.precios_carga.SqlQuery("SELECT * FROM dbo.precios_carga WHERE TIPO_MINERAL='PRECIOS_ZINC_CZP'").ToList());
+            // Hidden rather than removed: saving still reads the ID from its cells.
+            gridZN.Columns[0].Visible = false;
             gridZN.Columns[1].Width = 40;
             gridZN.Columns[2].Width = 40;
             gridZN.Columns[3].Width = 45;
@@ -45,8 +47,8 @@ namespace ProyectoMinero
         private void grid_PRECIOS_PLATA_CZP()
         {
 
-            gridAG.DataSource = contexto.precios_carga.SqlQuery("SELECT * FROM dbo.precios_carga WHERE TIPO_MINERAL='PRECIOS_PLATA_CZP'").ToList();
-            gridAG.Columns[0].Width = 0;
+            gridAG.DataSource = new BindingList<precios_carga>(contexto.precios_carga.SqlQuery("SELECT * FROM dbo.precios_carga WHERE TIPO_MINERAL='PRECIOS_PLATA_CZP'").ToList());
+            gridAG.Columns[0].Visible = false;
             gridAG.Columns[1].Width = 40;
             gridAG.Columns[2].Width = 40;
             gridAG.Columns[3].Width = 45;
@@ -55,8 +57,8 @@ namespace ProyectoMinero
 
         private void grid_PRECIOS_PLOMO_CZP()
         {
-            gridPB.DataSource = contexto.precios_carga.SqlQuery("SELECT * FROM dbo.precios_carga WHERE TIPO_MINERAL='PRECIOS_PLOMO_CZP'").ToList();
-            gridPB.Columns[0].Width = 0;
+            gridPB.DataSource = new BindingList<precios_carga>(contexto.precios_carga.SqlQuery("SELECT * FROM dbo.precios_carga WHERE TIPO_MINERAL='PRECIOS_PLOMO_CZP'").ToList());
+            gridPB.Columns[0].Visible = false;
             gridPB.Columns[1].Width = 40;
             gridPB.Columns[2].Width = 40;
             gridPB.Columns[3].Width = 45;
