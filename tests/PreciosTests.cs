@@ -40,7 +40,7 @@ namespace ProyectoMinero.Tests
         }
 
         [Fact]
-        public void PrecioEditadoSeGuarda()
+        public void PrecioEditadoSeGuardaYLiquidacionesLoUsa()
         {
             Precio(5, 0);
             var principal = IngresarComo("DEV");
@@ -51,6 +51,9 @@ namespace ProyectoMinero.Tests
                 Assert.False(grid.Columns["ID"].Visible);
                 Assert.True(Escribir(grid, Fila(grid, 5), "PTO", "12.34"));
                 Assert.Equal(new[] { "Se modificó correctamente..." }, Guardar(f));
+                var liquidacion = Abrir<frmLiquidacionCargas>(principal, "liquidaciónCargaToolStripMenuItem");
+                Control<TextBox>(liquidacion, "txt_ley_zn").Text = "5.8";
+                Assert.Equal("12.34", Control<TextBox>(liquidacion, "txt_punto_zn").Text);
             }
             finally
             {

@@ -48,6 +48,13 @@ namespace ProyectoMinero.Tests
                 Control<TextBox>(f, "txt_aporte").Text = "3.75";
                 Assert.Empty(Guardar(f));
                 Assert.True(Muestra(f, "gridAportes", "COOPERATIVA_EMPRESA", cooperativa));
+
+                string lote = Nuevo("L");
+                Sql("INSERT INTO dbo.recepcion (lote, nombre, fecha, estado_recepcion, cooperativa) VALUES (@p0, @p1, current_date, 'PENDIENTE', @p2)", lote, proveedor, cooperativa);
+                var liquidacion = Abrir<frmLiquidacionCargas>(principal, "liquidaciónCargaToolStripMenuItem");
+                Control<TextBox>(liquidacion, "txt_lote").Text = lote;
+                Assert.Contains(cooperativa, Control<ComboBox>(liquidacion, "txt_coope").Items.Cast<string>().Skip(1));
+                Assert.Equal("3.75", Control<TextBox>(liquidacion, "txt_pacoop").Text);
             }
             finally
             {
