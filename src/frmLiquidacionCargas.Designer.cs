@@ -276,6 +276,8 @@ namespace ProyectoMinero
             this.tabPage1.Controls.Add(this.txt_tc1);
             this.tabPage1.Controls.Add(this.label8);
             this.tabPage1.Controls.Add(this.txt_tc2);
+            this.tabPage1.Controls.Add(this.label65);
+            this.tabPage1.Controls.Add(this.txtFechaQuin);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -1361,8 +1363,6 @@ namespace ProyectoMinero
             this.tabPage3.Controls.Add(this.txtPesoBruto);
             this.tabPage3.Controls.Add(this.label64);
             this.tabPage3.Controls.Add(this.txtTara);
-            this.tabPage3.Controls.Add(this.label65);
-            this.tabPage3.Controls.Add(this.txtFechaQuin);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -1450,7 +1450,7 @@ namespace ProyectoMinero
             // 
             // label65
             // 
-            this.label65.Location = new System.Drawing.Point(15, 193);
+            this.label65.Location = new System.Drawing.Point(15, 413);
             this.label65.Name = "label65";
             this.label65.Size = new System.Drawing.Size(140, 17);
             this.label65.Text = "Fecha quincena";
@@ -1459,7 +1459,7 @@ namespace ProyectoMinero
             // 
             this.txtFechaQuin.CustomFormat = "d/M/yyyy";
             this.txtFechaQuin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.txtFechaQuin.Location = new System.Drawing.Point(160, 190);
+            this.txtFechaQuin.Location = new System.Drawing.Point(160, 410);
             this.txtFechaQuin.Name = "txtFechaQuin";
             this.txtFechaQuin.Size = new System.Drawing.Size(220, 20);
             this.txtFechaQuin.TabIndex = 5;
