@@ -13,6 +13,17 @@ namespace ProyectoMinero.Properties
             get { return defaultInstance; }
         }
 
+        public override void Save()
+        {
+            // Mono writes a setting that was never read as an empty value, which then replaces
+            // its default at the next start: read every setting before saving.
+            foreach (global::System.Configuration.SettingsProperty propiedad in this.Properties)
+            {
+                object valor = this[propiedad.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool uno
