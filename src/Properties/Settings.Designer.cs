@@ -15,11 +15,11 @@ namespace ProyectoMinero.Properties
 
         public override void Save()
         {
-            // Mono writes a setting that was never read as an empty value, which then replaces
-            // its default at the next start: read every setting before saving.
+            // Mono writes a setting that was not assigned in this run as an empty value, which
+            // then replaces its value at the next start: assign every setting before saving.
             foreach (global::System.Configuration.SettingsProperty propiedad in this.Properties)
             {
-                object valor = this[propiedad.Name];
+                this[propiedad.Name] = this[propiedad.Name];
             }
             base.Save();
         }
