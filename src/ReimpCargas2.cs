@@ -1,27 +1,13 @@
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
-
 namespace ProyectoMinero
 {
     /// <summary>
-    /// Printout of a buyers' settlement.
-    /// imprimir fills datos, and the report shows them when the window loads.
+    /// Printout of a buyers (COMPRADORES) settlement: the report window of ReimpCargas under its own title.
     /// </summary>
-    public partial class ReimpCargas2 : Form
+    public class ReimpCargas2 : ReimpCargas
     {
-        public List<ReimpresionCargas> datos = new List<ReimpresionCargas>();
-
         public ReimpCargas2()
         {
-            InitializeComponent();
-        }
-
-        private void ReimpCargas2_Load(object sender, EventArgs e)
-        {
-            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", datos));
-            reportViewer1.RefreshReport();
+            Text = "Liquidación compradores";
         }
     }
 }
