@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -14,12 +15,13 @@ namespace ProyectoMinero
 
         /// <summary>
         /// Binds the counters themselves, so the grid can edit them; saving reads the cells back.
+        /// A BindingList, since Mono makes the columns of a plain List read-only.
         /// </summary>
         private void cargar_numeracion()
         {
             using (var ctx = new DBEntities())
             {
-                gridNumeracion.DataSource = ctx.numeracion.OrderBy(x => x.ID).ToList();
+                gridNumeracion.DataSource = new BindingList<numeracion>(ctx.numeracion.OrderBy(x => x.ID).ToList());
             }
         }
 

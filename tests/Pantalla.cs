@@ -70,6 +70,15 @@ namespace ProyectoMinero.Tests
             return (T)Control<Panel>(principal, "panelContenedor").Controls[0];
         }
 
+        /// <summary>Types into a cell and leaves it, as a clerk does; false when the grid refuses the text.</summary>
+        public static bool Escribir(DataGridView grid, DataGridViewRow fila, string columna, string texto)
+        {
+            grid.CurrentCell = fila.Cells[columna];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = texto;
+            return grid.EndEdit();
+        }
+
         /// <summary>Raises one of a control's events, as a click or a key would.</summary>
         public static void Evento(Control control, string metodo, EventArgs e)
         {

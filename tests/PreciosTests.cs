@@ -25,15 +25,6 @@ namespace ProyectoMinero.Tests
             return grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["LEY"].Value == ley);
         }
 
-        // Types into a cell and leaves it, as a clerk does; false when the grid refuses the text.
-        static bool Escribir(DataGridView grid, DataGridViewRow fila, string columna, string texto)
-        {
-            grid.CurrentCell = fila.Cells[columna];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = texto;
-            return grid.EndEdit();
-        }
-
         static string[] Guardar(Form f)
         {
             return Mensajes(() => Control<Button>(f, "btnGuardarLeyes").PerformClick()).ToArray();

@@ -118,8 +118,8 @@ namespace ProyectoMinero.Tests
                 var grid = Control<DataGridView>(f, "gridNumeracion");
                 Assert.False(grid.Columns["ID"].Visible);
                 var fila = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["DESCRIPCION"].Value == "LOTE");
-                fila.Cells["PREFIJO"].Value = prefijo;
-                fila.Cells["NUMERO"].Value = 70;
+                Assert.True(Escribir(grid, fila, "PREFIJO", prefijo));
+                Assert.True(Escribir(grid, fila, "NUMERO", "70"));
                 var mensajes = Mensajes(() => Control<Button>(f, "btnGuardar").PerformClick());
                 Assert.Equal(new[] { "Se modificó correctamente..." }, mensajes);
                 Assert.Equal(70, Valor("SELECT numero FROM dbo.numeracion WHERE descripcion='LOTE' AND prefijo=@p0", prefijo));
