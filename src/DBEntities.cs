@@ -47,7 +47,8 @@ namespace ProyectoMinero
     {
         public static IQueryable<T> SqlQuery<T>(this DbSet<T> set, string sql) where T : class
         {
-            return set.FromSqlRaw(sql);
+            // Ordered by the key, as SQL Server returns a clustered table; PostgreSQL moves updated rows to the end.
+            return set.FromSqlRaw(sql).OrderBy(x => EF.Property<int>(x, "ID"));
         }
     }
 }

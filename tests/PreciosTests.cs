@@ -42,6 +42,8 @@ namespace ProyectoMinero.Tests
                 Assert.False(grid.Columns["ID"].Visible);
                 Assert.True(Escribir(grid, Fila(grid, 5), "PTO", "12.34"));
                 Assert.Equal(new[] { "Se modificó correctamente..." }, Guardar(f));
+                var leyes = grid.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["LEY"].Value).ToList();
+                Assert.Equal(leyes.OrderBy(x => x), leyes);
                 var liquidacion = Abrir<frmLiquidacionCargas>(principal, "liquidaciónCargaToolStripMenuItem");
                 Control<TextBox>(liquidacion, "txt_ley_zn").Text = "5.8";
                 Assert.Equal("12.34", Control<TextBox>(liquidacion, "txt_punto_zn").Text);
