@@ -36,6 +36,11 @@ namespace ProyectoMinero
             foreach (var property in modelBuilder.Model.GetEntityTypes().SelectMany(t => t.GetProperties()))
             {
                 property.SetColumnName(property.GetColumnName().ToLower());
+                // Typed citext, so that searches send citext values and ignore case, as the schema's columns do.
+                if (property.ClrType == typeof(string))
+                {
+                    property.SetColumnType("citext");
+                }
             }
         }
     }

@@ -1,32 +1,34 @@
 -- Tables of the program's database (schema dbo, lower-case column names) and the rows the
 -- screens need from the start. Loaded once into a new database by setup-db.sh.
+-- Text compares without regard to case, as under SQL Server's default collation.
+CREATE EXTENSION IF NOT EXISTS citext;
 CREATE SCHEMA dbo;
 
 CREATE TABLE dbo.cliente (
     id serial PRIMARY KEY,
-    nombre text
+    nombre citext
 );
 
 CREATE TABLE dbo.aportes (
     id serial PRIMARY KEY,
-    cooperativa_empresa text,
+    cooperativa_empresa citext,
     aporte_cooperativa numeric NOT NULL DEFAULT 0
 );
 
 CREATE TABLE dbo.usuario (
     id serial PRIMARY KEY,
-    nombre text,
-    password text,
-    tipo text
+    nombre citext,
+    password citext,
+    tipo citext
 );
 
 CREATE TABLE dbo.numeracion (
     id serial PRIMARY KEY,
-    descripcion text,
-    prefijo text,
+    descripcion citext,
+    prefijo citext,
     numero integer NOT NULL DEFAULT 0,
-    estado text,
-    asignado text
+    estado citext,
+    asignado citext
 );
 
 CREATE TABLE dbo.precios_carga (
@@ -34,37 +36,37 @@ CREATE TABLE dbo.precios_carga (
     ley integer NOT NULL,
     pto numeric NOT NULL DEFAULT 0,
     tm numeric NOT NULL DEFAULT 0,
-    tipo_mineral text
+    tipo_mineral citext
 );
 
 CREATE TABLE dbo.recepcion (
     id serial PRIMARY KEY,
     fecha date,
-    lote text,
-    nombre text,
+    lote citext,
+    nombre citext,
     peso numeric NOT NULL DEFAULT 0,
     num_sacos integer NOT NULL DEFAULT 0,
-    observaciones text,
-    elementos text,
-    quimico text,
-    mina text,
-    cooperativa text,
-    estado_recepcion text,
-    usuario text,
+    observaciones citext,
+    elementos citext,
+    quimico citext,
+    mina citext,
+    cooperativa citext,
+    estado_recepcion citext,
+    usuario citext,
     fecha_creacion timestamp,
     fecha_cierre timestamp,
-    estado_cierre text,
+    estado_cierre citext,
     est_h2o numeric,
     est_zn numeric,
     est_ag numeric,
     est_pb numeric,
-    tercera text,
-    re_muestreo text,
+    tercera citext,
+    re_muestreo citext,
     codigo_cliente integer,
-    cod_lab text,
-    chofer text,
-    placa text,
-    ticket text,
+    cod_lab citext,
+    chofer citext,
+    placa citext,
+    ticket citext,
     peso_bruto numeric NOT NULL DEFAULT 0,
     tara numeric NOT NULL DEFAULT 0
 );
@@ -72,35 +74,35 @@ CREATE TABLE dbo.recepcion (
 CREATE TABLE dbo.recibo (
     id serial PRIMARY KEY,
     fecha timestamp,
-    nombre text,
+    nombre citext,
     monto numeric,
-    garantia_concepto text,
-    codigo_imp text,
+    garantia_concepto citext,
+    codigo_imp citext,
     dias_transcurridos integer,
-    lote_de_destino text,
-    observaciones text,
-    kardex text,
-    tipo_pago text,
-    cheque text,
-    banco text,
-    estado text,
-    usuario_r text,
-    usuario_m text,
-    usuario_c text,
-    usuario_t text,
-    tipo_movimiento text,
+    lote_de_destino citext,
+    observaciones citext,
+    kardex citext,
+    tipo_pago citext,
+    cheque citext,
+    banco citext,
+    estado citext,
+    usuario_r citext,
+    usuario_m citext,
+    usuario_c citext,
+    usuario_t citext,
+    tipo_movimiento citext,
     cliente_r integer REFERENCES dbo.cliente (id)
 );
 
 CREATE TABLE dbo.liquidacion (
     liq_nro serial PRIMARY KEY,
-    mineral text,
-    nombre text,
-    lote text,
+    mineral citext,
+    nombre citext,
+    lote citext,
     fecha_ent date NOT NULL,
     fecha_emi date NOT NULL,
-    mina text,
-    cooperativa text,
+    mina citext,
+    cooperativa citext,
     pes_bruto numeric NOT NULL DEFAULT 0,
     h2o numeric NOT NULL DEFAULT 0,
     pns numeric NOT NULL DEFAULT 0,
@@ -127,18 +129,18 @@ CREATE TABLE dbo.liquidacion (
     anticipo numeric NOT NULL DEFAULT 0,
     transporte numeric NOT NULL DEFAULT 0,
     saldo numeric NOT NULL DEFAULT 0,
-    tipo_liq text,
-    nom_usuario text,
-    estado text,
-    usuario_m text,
-    usuario_c text,
+    tipo_liq citext,
+    nom_usuario citext,
+    estado citext,
+    usuario_m citext,
+    usuario_c citext,
     created_at timestamp,
     cliente_l integer,
-    ci_nim text,
-    municipio text,
-    cod_municipio text,
-    laboratorio text,
-    num_laboratorio text,
+    ci_nim citext,
+    municipio citext,
+    cod_municipio citext,
+    laboratorio citext,
+    num_laboratorio citext,
     cot_zn numeric,
     cot_ag numeric,
     cot_pb numeric,
@@ -155,9 +157,9 @@ CREATE TABLE dbo.liquidacion (
     t_c1 numeric,
     t_c2 numeric,
     fecha_quin date NOT NULL,
-    chofer text,
-    placa text,
-    ticket text,
+    chofer citext,
+    placa citext,
+    ticket citext,
     peso_bruto numeric NOT NULL DEFAULT 0,
     tara numeric NOT NULL DEFAULT 0
 );

@@ -34,7 +34,8 @@ namespace ProyectoMinero.Tests
                 Control<TextBox>(f, "txt_nombre").Text = proveedor;
                 Assert.Empty(Guardar(f));
                 var buscar = Control<TextBox>(f, "txt_buscar");
-                buscar.Text = proveedor;
+                // Typed in lower case: the search ignores case, as under SQL Server.
+                buscar.Text = proveedor.ToLower();
                 Evento(buscar, "OnKeyUp", new KeyEventArgs(Keys.A));
                 Assert.Equal(proveedor, Control<DataGridView>(f, "gridClientes").Rows.Cast<DataGridViewRow>().Single().Cells["NOMBRE"].Value);
                 using (var dialogo = new frmProveedores())
