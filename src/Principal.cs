@@ -159,10 +159,10 @@ namespace ProyectoMinero
         {
 
             // The panel holds at most one child, so index 0 is whatever is showing: the background
-            // picture before the first screen opens, the previous screen after that. Removing it
-            // keeps screens from stacking on each other.
+            // picture before the first screen opens, the previous screen after that. Disposing it
+            // removes it, so screens neither stack on each other nor pile up.
             if (this.panelContenedor.Controls.Count > 0)
-                this.panelContenedor.Controls.RemoveAt(0);
+                this.panelContenedor.Controls[0].Dispose();
             // The argument must be a Form; anything else leaves fh null and the next line throws.
             Form fh = formhija as Form;
             // A top-level form cannot be added to a control collection, so this has to be set

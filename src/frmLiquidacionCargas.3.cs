@@ -13,9 +13,9 @@ namespace ProyectoMinero
     {
         private void btnGuardar_Click(object sender, EventArgs e)
         {
-            String lote = txt_lote.Text;
+            String lote = txt_lote.Text.Trim();
             // This duplicate check runs on the form's shared context before any save, and it
-            // matches the lot text exactly as typed.
+            // matches the lot trimmed, as it is saved.
             var consulta = from x in contexto.liquidacion
                            where x.LOTE == lote
                            select new
@@ -24,11 +24,11 @@ namespace ProyectoMinero
                            };
             var comprobar_lote = consulta.FirstOrDefault();
 
-            // These parses run before the try block below, so a blank or non-numeric grade throws
-            // here and is not handled by that block's FormatException catch.
-            Decimal zinc = Decimal.Parse(txt_ley_zn.Text);
-            Decimal ag = Decimal.Parse(txt_ley_ag.Text);
-            Decimal pb = Decimal.Parse(txt_ley_pb.Text);
+            // These parses run before the try block below. A blank or non-numeric grade counts as 0
+            // in this check, and the save below reports it through its FormatException catch.
+            Decimal.TryParse(txt_ley_zn.Text, out Decimal zinc);
+            Decimal.TryParse(txt_ley_ag.Text, out Decimal ag);
+            Decimal.TryParse(txt_ley_pb.Text, out Decimal pb);
 
             // The sum only has to be positive, so one positive grade is enough, but a negative
             // grade can cancel out the others.

@@ -26,7 +26,7 @@ namespace ProyectoMinero
                 using (DBEntities db = new DBEntities())
                 {
                     // If no settlement has this number, item is null and the next assignment
-                    // throws. The catch below then ends the edit and nothing is saved.
+                    // throws. The catch below then reports it and nothing is saved.
                     var item = (from x in db.liquidacion where x.LIQ_NRO == id select x).FirstOrDefault();
                     item.MINERAL = txt_mineral.Text;
                     item.NOMBRE = txt_nombre.Text;
@@ -114,8 +114,8 @@ namespace ProyectoMinero
             catch (Exception Ep)
             {
 
-                // The error is discarded, so a failed edit shows no message.
                 string a = Ep.ToString();
+                MessageBox.Show("No se pudo modificar la liquidación: " + Ep.Message);
             }
         }
 
@@ -149,8 +149,9 @@ namespace ProyectoMinero
             catch (Exception ex)
             {
                 string a = ex.ToString();
+                // On a query failure the total stays 0, so the user is told it is not the real sum.
+                MessageBox.Show("No se pudo obtener los anticipos del lote: " + ex.Message);
             }
-            // On a query failure the total stays 0, which looks the same as having no advances.
             return totalAnticipos;
         }
 
@@ -241,7 +242,7 @@ namespace ProyectoMinero
                         if (resultado.CODIGO_CLIENTE.HasValue)
                         {
                             // A client code with no matching client row throws on the next line,
-                            // and the catch resets the fields.
+                            // and the catch reports it.
                             var proveedor = db.cliente.Where(x => x.ID == resultado.CODIGO_CLIENTE).FirstOrDefault();
                             txt_id_nombre.Text = proveedor.NOMBRE;
                             label_id_proveedor.Text = proveedor.ID.ToString();
@@ -267,6 +268,7 @@ namespace ProyectoMinero
             catch (Exception Ep)
             {
                 string a = Ep.ToString();
+                MessageBox.Show("No se pudo cargar el lote: " + Ep.Message);
                 // On failure only these three fields are reset. The other fields keep whatever was
                 // loaded before the error.
                 txt_anti.Text = "0";

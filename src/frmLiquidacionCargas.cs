@@ -113,7 +113,7 @@ namespace ProyectoMinero
             double importe = (pre2 / 1000) * p_seco; txt_importe.Text = importe.ToString("N2");
 
             //TODOS LOS CALCULOS DE CONTROL DE GESTION-----------------
-            double pserv = double.Parse(txt_prm.Text) / 100;
+            double pserv = txt_prm.Text != "" ? double.Parse(txt_prm.Text) / 100 : 0;
             double c_ag = txt_cot_ag.Text != "" ? double.Parse(txt_cot_ag.Text) : 0;
             double c_zn = txt_cot_zn.Text != "" ? double.Parse(txt_cot_zn.Text) : 0;
             double c_pb = txt_cot_pb.Text != "" ? double.Parse(txt_cot_pb.Text) : 0;
@@ -171,10 +171,11 @@ namespace ProyectoMinero
             {
                 ee ley_enteros = new ee();
                 // Grades are truncated to whole numbers because the price tables are matched on
-                // integer LEY values. For example, 12.9 looks up row 12.
-                ley_enteros.ley_zn = Math.Truncate(decimal.Parse(txt_ley_zn.Text));
-                ley_enteros.ley_ag = Math.Truncate(decimal.Parse(txt_ley_ag.Text));
-                ley_enteros.ley_pb = Math.Truncate(decimal.Parse(txt_ley_pb.Text));
+                // integer LEY values. For example, 12.9 looks up row 12. A blank grade counts as 0,
+                // as in calcular.
+                ley_enteros.ley_zn = Math.Truncate(txt_ley_zn.Text != "" ? decimal.Parse(txt_ley_zn.Text) : 0);
+                ley_enteros.ley_ag = Math.Truncate(txt_ley_ag.Text != "" ? decimal.Parse(txt_ley_ag.Text) : 0);
+                ley_enteros.ley_pb = Math.Truncate(txt_ley_pb.Text != "" ? decimal.Parse(txt_ley_pb.Text) : 0);
                 //--ZINC
                 var max = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_ZINC_CZP").Select(x => x.LEY).Max();
                 var max_sig = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_ZINC_CZP").Select(x => x.PTO).Max();
@@ -188,7 +189,7 @@ namespace ProyectoMinero
                 else
                 {
                     // An exact LEY match is required. If no row matches, FirstOrDefault yields
-                    // null and reading PTO throws.
+                    // null and reading PTO throws, which the catch below reports.
                     var datos_zn = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_ZINC_CZP" && x.LEY == ley_enteros.ley_zn).Select(x => new
                     {
                         PTO = x.PTO
@@ -234,6 +235,7 @@ namespace ProyectoMinero
             catch (Exception ex)
             {
                 String sd = ex.ToString();
+                MessageBox.Show("No se pudo obtener el precio de las leyes: " + ex.Message);
             }
         }
 

@@ -70,6 +70,7 @@ namespace ProyectoMinero
             try
             {
                 using (var context = new DBEntities())
+                using (var transaccion = context.Database.BeginTransaction())
                 {
                     foreach (DataGridViewRow item in gridZN.Rows)
                     {
@@ -84,8 +85,8 @@ namespace ProyectoMinero
                         itemLeye.LEY = nuevaLey;
                         itemLeye.PTO = nuevoPto;
                         itemLeye.TM = nuevoTm;
-                        // Each row is committed on its own. If a later row fails, earlier rows
-                        // stay saved.
+                        // Each row is written on its own, inside one transaction: if a later row
+                        // fails, the earlier rows are rolled back with it.
                         context.SaveChanges();
                     }
 
@@ -114,6 +115,7 @@ namespace ProyectoMinero
                         itemLeye.TM = nuevoTm;
                         context.SaveChanges();
                     }
+                    transaccion.Commit();
 
                     // Rebinding regenerates the columns, so the widths are set again here.
                     grid_PRECIOS_ZINC_CZP();
@@ -126,8 +128,8 @@ namespace ProyectoMinero
             }
             catch (Exception er)
             {
-                // The error is kept only in this local and is never shown to the user.
                 String erre = er.ToString();
+                MessageBox.Show("No se guardaron las leyes: " + er.Message);
             }
         }
 

@@ -102,5 +102,24 @@ namespace ProyectoMinero.Tests
             Assert.Equal(2.5m, Pto(22));
             Assert.Equal(1L, Valor("SELECT count(*) FROM dbo.precios_carga WHERE tipo_mineral = @p0 AND ley = 21", Zinc));
         }
+
+        // Another station removes a row while the screen is open: the save fails and says so.
+        [Fact]
+        public void GuardarQueFallaLoAvisa()
+        {
+            Sql("INSERT INTO dbo.precios_carga (ley, pto, tm, tipo_mineral) VALUES (61, 0, 0, 'PRECIOS_PLOMO_CZP')");
+            var principal = IngresarComo("DEV");
+            try
+            {
+                var f = Abrir<frmLiquidacionPorcentaje>(principal, "preciosDeMineralesToolStripMenuItem");
+                Sql("DELETE FROM dbo.precios_carga WHERE ley = 61");
+                Assert.StartsWith("No se guardaron las leyes", Guardar(f).Single());
+            }
+            finally
+            {
+                Cerrar(principal);
+                Sql("DELETE FROM dbo.precios_carga WHERE ley = 61");
+            }
+        }
     }
 }
