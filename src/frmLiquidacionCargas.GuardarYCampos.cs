@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data;
-using System.Data.SqlClient;
 using ProyectoMinero.Properties;
 
 namespace ProyectoMinero
@@ -157,10 +154,9 @@ namespace ProyectoMinero
                                                 dp.SaveChanges();
                                             }
                                         }
-                                        catch (Exception up)
+                                        catch (Exception)
                                         {
                                             // Ignorar este error, para que pueda registrar datos aun cuando no esté consultando.
-                                            String ev = up.Message;
                                             
                                             // This is the only notice the user gets that the
                                             // reception was not marked TRANSADO.
@@ -177,8 +173,7 @@ namespace ProyectoMinero
                             }
                             catch(FormatException ex)
                             {
-                                String error = ex.Message;
-                                MessageBox.Show("Verificar que no exista campos en blanco o caracteres especiales: " + error);
+                                MessageBox.Show("Verificar que no exista campos en blanco o caracteres especiales: " + ex.Message);
                                 // This second message adds the inner exception and stack trace to
                                 // the short one shown above.
                                 String msg = "Error message: " + ex.Message;

@@ -113,8 +113,6 @@ namespace ProyectoMinero
             }
             catch (Exception Ep)
             {
-
-                string a = Ep.ToString();
                 MessageBox.Show("No se pudo modificar la liquidación: " + Ep.Message);
             }
         }
@@ -148,7 +146,6 @@ namespace ProyectoMinero
             }
             catch (Exception ex)
             {
-                string a = ex.ToString();
                 // On a query failure the total stays 0, so the user is told it is not the real sum.
                 MessageBox.Show("No se pudo obtener los anticipos del lote: " + ex.Message);
             }
@@ -267,7 +264,6 @@ namespace ProyectoMinero
 
             catch (Exception Ep)
             {
-                string a = Ep.ToString();
                 MessageBox.Show("No se pudo cargar el lote: " + Ep.Message);
                 // On failure only these three fields are reset. The other fields keep whatever was
                 // loaded before the error.
@@ -297,8 +293,8 @@ namespace ProyectoMinero
             {
                 // The supplier's name also replaces the settlement name.
                 label_id_proveedor.Text = vent.idProveedor_.ToString();
-                txt_nombre.Text = vent.nombre_.ToString();
-                txt_id_nombre.Text = vent.nombre_.ToString();
+                txt_nombre.Text = vent.nombre_;
+                txt_id_nombre.Text = vent.nombre_;
             }
         }
         private void btnVerCert_Click(object sender, EventArgs e)
@@ -336,9 +332,8 @@ namespace ProyectoMinero
                 txt_cot_ag.Text = (Convert.ToDouble(text2[2]) / 100).ToString();
                 txt_cot_pb.Text = (Convert.ToDouble(text3[2]) / 100).ToString();
             }
-            catch (Exception Ep)
+            catch (Exception)
             {
-                string a = Ep.ToString();
                 // Any failure, including too few entries or words, sets all three quotes to 0.00.
                 txt_cot_zn.Text = "0.00";
                 txt_cot_ag.Text = "0.00";

@@ -1,11 +1,6 @@
 using System;
-using System.Data;
-using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
-using HtmlAgilityPack;
-using WIA;
 
 namespace ProyectoMinero
 {
@@ -199,7 +194,7 @@ namespace ProyectoMinero
                 }
                 //--PLATA
                 var max2 = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_PLATA_CZP").Select(x => x.LEY).Max();
-                var max_sig2 = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_PLATA_CZP").Select(x => x.PTO).Max(); ;
+                var max_sig2 = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_PLATA_CZP").Select(x => x.PTO).Max();
                 if (ley_enteros.ley_ag > max2)
                 {
                     txt_precio_ag.Text = max_sig2.ToString();
@@ -216,7 +211,7 @@ namespace ProyectoMinero
                 }
                 //--PLOMO
                 var max3 = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_PLOMO_CZP").Select(x => x.LEY).Max();
-                var max_sig3 = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_PLOMO_CZP").Select(x => x.PTO).Max(); ;
+                var max_sig3 = contexto.precios_carga.Where(x => x.TIPO_MINERAL == "PRECIOS_PLOMO_CZP").Select(x => x.PTO).Max();
                 if (ley_enteros.ley_pb > max3)
                 {
                     txt_precio_pb.Text = max_sig3.ToString();
@@ -234,7 +229,6 @@ namespace ProyectoMinero
             }
             catch (Exception ex)
             {
-                String sd = ex.ToString();
                 MessageBox.Show("No se pudo obtener el precio de las leyes: " + ex.Message);
             }
         }

@@ -128,7 +128,6 @@ namespace ProyectoMinero
             }
             catch (Exception er)
             {
-                String erre = er.ToString();
                 MessageBox.Show("No se guardaron las leyes: " + er.Message);
             }
         }
@@ -147,9 +146,8 @@ namespace ProyectoMinero
                     gridZN.Rows[e.RowIndex].Cells[3].Value = tm;       
                 }
             }
-            catch (Exception er)
+            catch (Exception)
             {
-                String erre = er.ToString();
             }
         }
 
@@ -165,9 +163,8 @@ namespace ProyectoMinero
                     gridAG.Rows[e.RowIndex].Cells[3].Value = tm;
                 }
             }
-            catch (Exception er)
+            catch (Exception)
             {
-                String erre = er.ToString();
             }
         }
 
@@ -183,9 +180,8 @@ namespace ProyectoMinero
                     gridPB.Rows[e.RowIndex].Cells[3].Value = tm;
                 }
             }
-            catch (Exception er)
+            catch (Exception)
             {
-                String erre = er.ToString();
             }
         }
     }
