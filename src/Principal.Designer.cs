@@ -43,7 +43,7 @@ namespace ProyectoMinero
             this.recibosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listarRecibosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
-            this.eminitrOtrosRecibosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.emitirOtrosRecibosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.liquidaciónCargaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.liquidaciónSacosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.liqPorcentajeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -56,7 +56,7 @@ namespace ProyectoMinero
             this.configuracionesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.restablecerLiquidacionToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.escanearCertificadosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mumeracionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.numeracionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.usuariosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panelContenedor = new System.Windows.Forms.Panel();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
@@ -112,7 +112,7 @@ namespace ProyectoMinero
             this.generarLotesToolStripMenuItem.Name = "generarLotesToolStripMenuItem";
             this.generarLotesToolStripMenuItem.Size = new System.Drawing.Size(203, 22);
             this.generarLotesToolStripMenuItem.Text = "Generar Lotes";
-            this.generarLotesToolStripMenuItem.Click += new System.EventHandler(this.generarLotesToolStripMenuItem_Click_1);
+            this.generarLotesToolStripMenuItem.Click += new System.EventHandler(this.generarLotesToolStripMenuItem_Click);
             // 
             // preciosDeMineralesToolStripMenuItem
             // 
@@ -279,7 +279,7 @@ namespace ProyectoMinero
             // recibosToolStripMenuItem
             // 
             this.recibosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.eminitrOtrosRecibosToolStripMenuItem,
+            this.emitirOtrosRecibosToolStripMenuItem,
             this.toolStripSeparator5,
             this.listarRecibosToolStripMenuItem});
             this.recibosToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -302,12 +302,12 @@ namespace ProyectoMinero
             this.toolStripSeparator5.Name = "toolStripSeparator5";
             this.toolStripSeparator5.Size = new System.Drawing.Size(177, 6);
             // 
-            // eminitrOtrosRecibosToolStripMenuItem
+            // emitirOtrosRecibosToolStripMenuItem
             // 
-            this.eminitrOtrosRecibosToolStripMenuItem.Name = "eminitrOtrosRecibosToolStripMenuItem";
-            this.eminitrOtrosRecibosToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.eminitrOtrosRecibosToolStripMenuItem.Text = "Emitir recibos";
-            this.eminitrOtrosRecibosToolStripMenuItem.Click += new System.EventHandler(this.eminitrOtrosRecibosToolStripMenuItem_Click);
+            this.emitirOtrosRecibosToolStripMenuItem.Name = "emitirOtrosRecibosToolStripMenuItem";
+            this.emitirOtrosRecibosToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.emitirOtrosRecibosToolStripMenuItem.Text = "Emitir recibos";
+            this.emitirOtrosRecibosToolStripMenuItem.Click += new System.EventHandler(this.emitirOtrosRecibosToolStripMenuItem_Click);
             // 
             // liquidaciónCargaToolStripMenuItem
             // 
@@ -345,7 +345,7 @@ namespace ProyectoMinero
             this.liqPorcentajeToolStripMenuItem.Text = "Liq. Porcentaje";
             this.liqPorcentajeToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.liqPorcentajeToolStripMenuItem.Visible = false;
-            this.liqPorcentajeToolStripMenuItem.Click += new System.EventHandler(this.borradorToolStripMenuItem_Click);
+            this.liqPorcentajeToolStripMenuItem.Click += new System.EventHandler(this.liqPorcentajeToolStripMenuItem_Click);
             // 
             // contentradoToolStripMenuItem
             // 
@@ -418,7 +418,7 @@ namespace ProyectoMinero
             this.configuracionesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.restablecerLiquidacionToolStripMenuItem1,
             this.escanearCertificadosToolStripMenuItem,
-            this.mumeracionToolStripMenuItem});
+            this.numeracionToolStripMenuItem});
             this.configuracionesToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("configuracionesToolStripMenuItem.Image")));
             this.configuracionesToolStripMenuItem.Name = "configuracionesToolStripMenuItem";
             this.configuracionesToolStripMenuItem.Size = new System.Drawing.Size(205, 22);
@@ -439,12 +439,12 @@ namespace ProyectoMinero
             this.escanearCertificadosToolStripMenuItem.Text = "Escanear certificados";
             this.escanearCertificadosToolStripMenuItem.Click += new System.EventHandler(this.escanearCertificadosToolStripMenuItem_Click);
             // 
-            // mumeracionToolStripMenuItem
+            // numeracionToolStripMenuItem
             // 
-            this.mumeracionToolStripMenuItem.Name = "mumeracionToolStripMenuItem";
-            this.mumeracionToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
-            this.mumeracionToolStripMenuItem.Text = "Numeracion";
-            this.mumeracionToolStripMenuItem.Click += new System.EventHandler(this.mumeracionToolStripMenuItem_Click);
+            this.numeracionToolStripMenuItem.Name = "numeracionToolStripMenuItem";
+            this.numeracionToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
+            this.numeracionToolStripMenuItem.Text = "Numeracion";
+            this.numeracionToolStripMenuItem.Click += new System.EventHandler(this.numeracionToolStripMenuItem_Click);
             // 
             // usuariosToolStripMenuItem
             // 
@@ -552,12 +552,12 @@ namespace ProyectoMinero
         private System.Windows.Forms.ToolStripMenuItem ingresosToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem egresosToolStripMenuItem;
         private System.Windows.Forms.Label lblUser;
-        private System.Windows.Forms.ToolStripMenuItem eminitrOtrosRecibosToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem emitirOtrosRecibosToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem listarRecibosToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem contentradoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zNAGToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pBAGToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem mumeracionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem numeracionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem restablecerLiquidacionToolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem ingresosToolStripMenuItem1;

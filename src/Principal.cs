@@ -291,7 +291,7 @@ namespace ProyectoMinero
 
         }
 
-        private void eminitrOtrosRecibosToolStripMenuItem_Click(object sender, EventArgs e)
+        private void emitirOtrosRecibosToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AbrirFormHija(new frmEmitirRecibo());
         }
@@ -311,7 +311,7 @@ namespace ProyectoMinero
 
         }
 
-        private void mumeracionToolStripMenuItem_Click(object sender, EventArgs e)
+        private void numeracionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AbrirFormHija(new frmConfiguraciones());
         }
@@ -344,10 +344,9 @@ namespace ProyectoMinero
 
         }
 
-        private void borradorToolStripMenuItem_Click(object sender, EventArgs e)
+        private void liqPorcentajeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This handler is wired to the Liq. Porcentaje item and opens the same screen as
-            // Precios de minerales.
+            // Liq. Porcentaje opens the same screen as Precios de minerales.
             AbrirFormHija(new frmLiquidacionPorcentaje());
         }
 
@@ -367,7 +366,7 @@ namespace ProyectoMinero
         {
         }
 
-        private void generarLotesToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void generarLotesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Generar Lotes and Numeracion both open frmConfiguraciones.
             AbrirFormHija(new frmConfiguraciones());

@@ -279,7 +279,7 @@ namespace ProyectoMinero
                         int cuatro_ck = 0;
                         int cinco_ck = 0;
                         int seis_ck = 0;
-                        int siente_ck = 0;
+                        int siete_ck = 0;
                         int ocho_ck = 0;
                         int nueve_ck = 0;
                         int diez_ck = 0;
@@ -310,7 +310,7 @@ namespace ProyectoMinero
                         }
                         if (siete.Checked == true)
                         {
-                            siente_ck = 1;
+                            siete_ck = 1;
                         }
                         if (ocho.Checked == true)
                         {
@@ -332,7 +332,7 @@ namespace ProyectoMinero
                         objCliente.cuatro = cuatro_ck;
                         objCliente.cinco = cinco_ck;
                         objCliente.seis = seis_ck;
-                        objCliente.siete = siente_ck;
+                        objCliente.siete = siete_ck;
                         objCliente.ocho = ocho_ck;
                         objCliente.nueve = nueve_ck;
                         objCliente.diez = diez_ck;
@@ -418,7 +418,7 @@ namespace ProyectoMinero
                         int cuatro_ck1 = 0;
                         int cinco_ck1 = 0;
                         int seis_ck1 = 0;
-                        int siente_ck1 = 0;
+                        int siete_ck1 = 0;
                         int ocho_ck1 = 0;
                         int nueve_ck1 = 0;
                         int diez_ck1 = 0;
@@ -449,7 +449,7 @@ namespace ProyectoMinero
                         }
                         if (siete.Checked == true)
                         {
-                            siente_ck1 = 1;
+                            siete_ck1 = 1;
                         }
                         if (ocho.Checked == true)
                         {
@@ -471,7 +471,7 @@ namespace ProyectoMinero
                         objCliente.cuatro = cuatro_ck1;
                         objCliente.cinco = cinco_ck1;
                         objCliente.seis = seis_ck1;
-                        objCliente.siete = siente_ck1;
+                        objCliente.siete = siete_ck1;
                         objCliente.ocho = ocho_ck1;
                         objCliente.nueve = nueve_ck1;
                         objCliente.diez = diez_ck1;
@@ -553,7 +553,7 @@ namespace ProyectoMinero
                         int cuatro_ck2 = 0;
                         int cinco_ck2 = 0;
                         int seis_ck2 = 0;
-                        int siente_ck2 = 0;
+                        int siete_ck2 = 0;
                         int ocho_ck2 = 0;
                         int nueve_ck2 = 0;
                         int diez_ck2 = 0;
@@ -584,7 +584,7 @@ namespace ProyectoMinero
                         }
                         if (siete.Checked == true)
                         {
-                            siente_ck2 = 1;
+                            siete_ck2 = 1;
                         }
                         if (ocho.Checked == true)
                         {
@@ -606,7 +606,7 @@ namespace ProyectoMinero
                         objCliente.cuatro = cuatro_ck2;
                         objCliente.cinco = cinco_ck2;
                         objCliente.seis = seis_ck2;
-                        objCliente.siete = siente_ck2;
+                        objCliente.siete = siete_ck2;
                         objCliente.ocho = ocho_ck2;
                         objCliente.nueve = nueve_ck2;
                         objCliente.diez = diez_ck2;

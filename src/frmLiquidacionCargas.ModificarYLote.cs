@@ -153,7 +153,7 @@ namespace ProyectoMinero
         }
 
         // Actualizar aportes de la ultima cooperativa seleccionada
-        private void obteneAportesCooperativa()
+        private void obtenerAportesCooperativa()
         {
             // This reads the selected cooperative, which the lot loader puts at index 0. It throws
             // if nothing is selected.
@@ -216,7 +216,7 @@ namespace ProyectoMinero
                         txt_mina.Text = resultado.Mina;
 
                         // The reception's own cooperative goes first and is selected before the
-                        // catalogue is added. That way obteneAportesCooperativa reads it, and it
+                        // catalogue is added. That way obtenerAportesCooperativa reads it, and it
                         // can appear twice in the list.
                         txt_coope.Items.Clear();
                         var listA = db.aportes.Select(x => x.COOPERATIVA_EMPRESA).ToList();
@@ -226,7 +226,7 @@ namespace ProyectoMinero
                         {
                             txt_coope.Items.Add(listA[i]);
                         }
-                        obteneAportesCooperativa();
+                        obtenerAportesCooperativa();
 
                         txt_ref_ag.Text = resultado.Est_AG.ToString();
                         txt_ref_zn.Text = resultado.Est_ZN.ToString();
@@ -311,13 +311,13 @@ namespace ProyectoMinero
                 HtmlAgilityPack.HtmlDocument document = website.Load(Properties.Settings.Default.urlCotizacion);
                 // SelectNodes returns null when nothing matches, so ToList throws and the catch
                 // sets the quotes to zero.
-                List<HtmlNode> URLrs = document.DocumentNode.SelectNodes("//a[@class='fancybox']").ToList();
+                List<HtmlNode> enlaces = document.DocumentNode.SelectNodes("//a[@class='fancybox']").ToList();
                 var cadena2 = "";
-                foreach (HtmlNode usr in URLrs)
+                foreach (HtmlNode enlace in enlaces)
                 {
                     // Each entry gets a trailing '|', so the split leaves an empty last element
                     // and real entries stay at indices 0..n-1.
-                    cadena2 = cadena2 + usr.InnerText.Trim() + "|";
+                    cadena2 = cadena2 + enlace.InnerText.Trim() + "|";
                 }
 
                 string[] textArrayF;
@@ -369,7 +369,7 @@ namespace ProyectoMinero
                 txt_pcomibol.Text = "1.00";
                 txt_pwil.Text = "0.00";
                 // This clears the cooperative contribution percentage even when
-                // obteneAportesCooperativa filled it from the lot's cooperative.
+                // obtenerAportesCooperativa filled it from the lot's cooperative.
                 txt_pacoop.Text = "0.00";
 
                 // obtener la cotizacion desde la pagina web

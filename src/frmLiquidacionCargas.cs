@@ -164,7 +164,7 @@ namespace ProyectoMinero
         {
             try
             {
-                ee ley_enteros = new ee();
+                LeyesEnteras ley_enteros = new LeyesEnteras();
                 // Grades are truncated to whole numbers because the price tables are matched on
                 // integer LEY values. For example, 12.9 looks up row 12. A blank grade counts as 0,
                 // as in calcular.

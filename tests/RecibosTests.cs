@@ -18,7 +18,7 @@ namespace ProyectoMinero.Tests
             var principal = IngresarComo("Administrador");
             try
             {
-                var frm = Abrir<frmEmitirRecibo>(principal, "eminitrOtrosRecibosToolStripMenuItem");
+                var frm = Abrir<frmEmitirRecibo>(principal, "emitirOtrosRecibosToolStripMenuItem");
                 ElegirProveedor(frm, proveedor);
                 Control<TextBox>(frm, "txt_monto").Text = "1234.50";
                 Control<TextBox>(frm, "txt_concepto").Text = "Garantia";
@@ -61,7 +61,7 @@ namespace ProyectoMinero.Tests
             var principal = IngresarComo("Administrador");
             try
             {
-                var frm = Abrir<frmEmitirRecibo>(principal, "eminitrOtrosRecibosToolStripMenuItem");
+                var frm = Abrir<frmEmitirRecibo>(principal, "emitirOtrosRecibosToolStripMenuItem");
                 Control<TextBox>(frm, "txt_monto").Text = "100";
                 Control<TextBox>(frm, "txt_lote").Text = lote;
                 Assert.Equal(new[] { "Debe seleccionar Proveedor para continuar" }, Mensajes(() => Control<Button>(frm, "btnGuardar").PerformClick()));
@@ -82,7 +82,7 @@ namespace ProyectoMinero.Tests
             var principal = IngresarComo("Administrador");
             try
             {
-                var frm = Abrir<frmEmitirRecibo>(principal, "eminitrOtrosRecibosToolStripMenuItem");
+                var frm = Abrir<frmEmitirRecibo>(principal, "emitirOtrosRecibosToolStripMenuItem");
                 ElegirProveedor(frm, proveedor);
                 Control<TextBox>(frm, "txt_monto").Text = "0";
                 Control<TextBox>(frm, "txt_lote").Text = lote;

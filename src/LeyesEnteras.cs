@@ -3,7 +3,7 @@ namespace ProyectoMinero
     /// <summary>
     /// The three assay grades cut to whole numbers, as obtenerLey looks them up in precios_carga.
     /// </summary>
-    public class ee
+    public class LeyesEnteras
     {
         public decimal ley_zn { get; set; }
         public decimal ley_ag { get; set; }
