@@ -10,7 +10,6 @@ namespace ProyectoMinero
         /// One context lives for the whole form, so every query in this form shares it.
         /// </summary>
         DBEntities contexto = new DBEntities();
-        System.Data.DataTable datos = new System.Data.DataTable();
 
         public frmLiquidacionCargas()
         {

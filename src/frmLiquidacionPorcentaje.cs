@@ -81,10 +81,10 @@ namespace ProyectoMinero
                         var nuevoPto = decimal.Parse(item.Cells[2].Value.ToString());
                         var nuevoTm = decimal.Parse(item.Cells[3].Value.ToString());
                         // An ID missing from the table gives null, and the next line throws.
-                        var itemLeye = context.precios_carga.FirstOrDefault(x => x.ID == idley);
-                        itemLeye.LEY = nuevaLey;
-                        itemLeye.PTO = nuevoPto;
-                        itemLeye.TM = nuevoTm;
+                        var itemLey = context.precios_carga.FirstOrDefault(x => x.ID == idley);
+                        itemLey.LEY = nuevaLey;
+                        itemLey.PTO = nuevoPto;
+                        itemLey.TM = nuevoTm;
                         // Each row is written on its own, inside one transaction: if a later row
                         // fails, the earlier rows are rolled back with it.
                         context.SaveChanges();
@@ -96,10 +96,10 @@ namespace ProyectoMinero
                         var nuevaLey = int.Parse(item.Cells[1].Value.ToString());
                         var nuevoPto = decimal.Parse(item.Cells[2].Value.ToString());
                         var nuevoTm = decimal.Parse(item.Cells[3].Value.ToString());
-                        var itemLeye = context.precios_carga.FirstOrDefault(x => x.ID == idley);
-                        itemLeye.LEY = nuevaLey;
-                        itemLeye.PTO = nuevoPto;
-                        itemLeye.TM = nuevoTm;
+                        var itemLey = context.precios_carga.FirstOrDefault(x => x.ID == idley);
+                        itemLey.LEY = nuevaLey;
+                        itemLey.PTO = nuevoPto;
+                        itemLey.TM = nuevoTm;
                         context.SaveChanges();
                     }
 
@@ -109,10 +109,10 @@ namespace ProyectoMinero
                         var nuevaLey = int.Parse(item.Cells[1].Value.ToString());
                         var nuevoPto = decimal.Parse(item.Cells[2].Value.ToString());
                         var nuevoTm = decimal.Parse(item.Cells[3].Value.ToString());
-                        var itemLeye = context.precios_carga.FirstOrDefault(x => x.ID == idley);
-                        itemLeye.LEY = nuevaLey;
-                        itemLeye.PTO = nuevoPto;
-                        itemLeye.TM = nuevoTm;
+                        var itemLey = context.precios_carga.FirstOrDefault(x => x.ID == idley);
+                        itemLey.LEY = nuevaLey;
+                        itemLey.PTO = nuevoPto;
+                        itemLey.TM = nuevoTm;
                         context.SaveChanges();
                     }
                     transaccion.Commit();
